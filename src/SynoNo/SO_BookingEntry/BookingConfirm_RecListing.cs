@@ -609,6 +609,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.TxtBKStatus = new DevExpress.XtraEditors.RadioGroup();
             this.btnReload = new DevExpress.XtraEditors.SimpleButton();
             this.ExitButton = new DevExpress.XtraEditors.SimpleButton();
+            this.ActionButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlListing)).BeginInit();
@@ -887,6 +888,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.EditActionGroup.Controls.Add(this.TxtBKStatus);
             this.EditActionGroup.Controls.Add(this.btnReload);
             this.EditActionGroup.Controls.Add(this.ExitButton);
+            this.EditActionGroup.Controls.Add(this.ActionButton);
             this.EditActionGroup.Dock = System.Windows.Forms.DockStyle.Right;
             this.EditActionGroup.Location = new System.Drawing.Point(905, 0);
             this.EditActionGroup.Name = "EditActionGroup";
@@ -936,6 +938,16 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.ExitButton.Text = "Exit";
             this.ExitButton.Click += new System.EventHandler(this.ExitButton_Click);
             // 
+            // ActionButton
+            // 
+            this.ActionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ActionButton.Location = new System.Drawing.Point(8, 302);
+            this.ActionButton.Name = "ActionButton";
+            this.ActionButton.Size = new System.Drawing.Size(85, 56);
+            this.ActionButton.TabIndex = 4;
+            this.ActionButton.Text = "Process";
+            this.ActionButton.Click += new System.EventHandler(this.ActionButton_Click);
+            // 
             // BookingConfirm_RecListing
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -966,6 +978,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         private DevExpress.XtraEditors.GroupControl EditActionGroup;
         private DevExpress.XtraEditors.SimpleButton btnReload;
         private DevExpress.XtraEditors.SimpleButton ExitButton;
+        private DevExpress.XtraEditors.SimpleButton ActionButton;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit TxtGrid_Pick;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView1;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn gridColumn_Pick;

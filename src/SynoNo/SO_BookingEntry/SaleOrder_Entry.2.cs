@@ -10,15 +10,13 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
 
 using SolvoRio.Library_Resources;
-using SolvoRio.Library_DBLayer;
+using SolvoRio.Library.DBLayer;
 
 using SolvoRio.SynoNo.ApplClass;
-using SolvoRio.SynoNo.CE_DBBaseClass;
 using SolvoRio.SynoNo.SO_ApplClass;
-using SolvoRio.SynoNo.TradingPartner;
+using SolvoRio.IXNEDEX_Form.TradingPartner;
 #endregion Directives
 
 namespace SolvoRio.SynoNo.SO_BookingEntry

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using SolvoRio.SynoNo.ApplClass;
-using SolvoRio.SynoNo.BP;
 using SolvoRio.SynoNo.SO_ApplClass;
 using SolvoRio.SynoNo.CE_GeneralForm;
 

@@ -8,15 +8,11 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.Utils;
-    using DevExpress.XtraNavBar;
     using SolvoRio.Library;
     using SolvoRio.Library.DBLayer;
     using SolvoRio.Library_Resources;
-    using SolvoRio.Library_Resources.RA_DisplayTypes;
     using SolvoRio.IXNEDEX_Form.BizPartner;
     using SolvoRio.IXNEDEX_Form.TradingPartner;
-    using SolvoRio.IXNEDEX_Form.ApplClass;
-    using SolvoRio.SynoNo.CE_DBBaseClass;
     using SolvoRio.SynoNo.SO_ApplClass;
     using SolvoRio.SynoNo.ApplClass;
     using SolvoRio.SynoNo.TableForm;

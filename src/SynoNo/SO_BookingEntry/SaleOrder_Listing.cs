@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using SolvoRio.SynoNo.TradingPartner;
+using SolvoRio.IXNEDEX_Form.TradingPartner;
 using SolvoRio.SynoNo.ApplClass;
 using SolvoRio.SynoNo.BizPartner;
 using SolvoRio.SynoNo.TableForm;
