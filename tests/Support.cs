@@ -4,6 +4,9 @@ using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Npgsql;
 
 namespace SolvoRio.Tests
@@ -21,6 +24,32 @@ namespace SolvoRio.Tests
         /// <summary>Raises the handler as its control's event would.</summary>
         public static void Raise(object form, string handler, EventArgs e = null) =>
             form.GetType().GetMethod(handler, Member).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+
+        public static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, Member).Invoke(form, args);
+
+        /// <summary>The text a grid shows in a row under a column caption.</summary>
+        public static string Shown(GridControl grid, int row, string caption)
+        {
+            var cells = grid.Controls.OfType<DataGridView>().Single();
+            return (string)cells.Rows[row].Cells[cells.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index].FormattedValue;
+        }
+
+        public static int Rows(GridControl grid) => grid.Controls.OfType<DataGridView>().Single().Rows.Count;
+
+        /// <summary>Clicks a grid row as a user would: the row gets the focus, then the grid's click.</summary>
+        public static void ClickRow(Form form, int row)
+        {
+            UI.Get<GridView>(form, "bandedGridView1").FocusedRowHandle = row;
+            Raise(form, "gridControlListing_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+        }
+
+        /// <summary>Presses the button of that caption on the form.</summary>
+        public static void Press(Control parent, string caption) => Button(parent, caption).PerformClick();
+
+        static SimpleButton Button(Control parent, string caption) =>
+            parent.Controls.OfType<SimpleButton>().FirstOrDefault(b => b.Text == caption)
+            ?? parent.Controls.Cast<Control>().Select(c => Button(c, caption)).FirstOrDefault(b => b != null);
 
         /// <summary>Shows the form as the start does, so that its Load runs.</summary>
         public static T Open<T>(T form) where T : Form
