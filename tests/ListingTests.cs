@@ -22,9 +22,6 @@ namespace SolvoRio.Tests
 
         static GridControl Grid(Form form) => UI.Get<GridControl>(form, "gridControlListing");
 
-        static string[] Listed(Form form) =>
-            Enumerable.Range(0, UI.Rows(Grid(form))).Select(r => UI.Shown(Grid(form), r, "Booking No")).ToArray();
-
         /// <summary>Three active bookings in another order than the listing's, and a confirmed one.</summary>
         static void ThreeActiveAndOneConfirmed()
         {
@@ -41,7 +38,7 @@ namespace SolvoRio.Tests
         {
             ThreeActiveAndOneConfirmed();
             var form = Listing("EDIT");
-            Assert.Equal(new[] { "L-1", "L-3", "L-2" }, Listed(form));
+            Assert.Equal(new[] { "L-1", "L-3", "L-2" }, UI.Listed(form));
             Assert.Equal("ACME TRADING", UI.Shown(Grid(form), 0, "Name"));
             Assert.Equal("1 - By Sea", UI.Shown(Grid(form), 0, "Trpt. Mode"));
             Assert.Equal("21/12/2026", UI.Shown(Grid(form), 0, "ETD"));
@@ -57,7 +54,7 @@ namespace SolvoRio.Tests
 
             DB.AddBooking("L-0", "ACTIVE", new DateTime(2026, 12, 1), new DateTime(2026, 12, 1), "08:00");
             UI.Raise(form, "btnReload_Click");
-            Assert.Equal(new[] { "L-0", "L-1", "L-3", "L-2" }, Listed(form));
+            Assert.Equal(new[] { "L-0", "L-1", "L-3", "L-2" }, UI.Listed(form));
             UI.Raise(form, "ExitButton_Click");
             Assert.True(form.IsDisposed);
         }
@@ -68,12 +65,12 @@ namespace SolvoRio.Tests
             ThreeActiveAndOneConfirmed();
             DB.Exec(DB.Booking, "update booking_header set booking_status = null where booking_no = 'L-2'");
             var copy = Listing("COPY");
-            Assert.Equal(new[] { "L-C", "L-1", "L-3", "L-2" }, Listed(copy));
+            Assert.Equal(new[] { "L-C", "L-1", "L-3", "L-2" }, UI.Listed(copy));
             copy.Close();
             foreach (var mode in new[] { "DELETE", "CONFIRM" })
             {
                 var form = Listing(mode);
-                Assert.Equal(new[] { "L-1", "L-3", "L-2" }, Listed(form));
+                Assert.Equal(new[] { "L-1", "L-3", "L-2" }, UI.Listed(form));
                 form.Close();
             }
         }
@@ -137,7 +134,7 @@ namespace SolvoRio.Tests
             Assert.Equal(new[] { "Are you sure you want to delete this record?" }, texts);
             Assert.All(DB.BookingTables, table => Assert.Equal(0L, DB.Count(table, "L-3")));
             Assert.All(DB.BookingTables, table => Assert.Equal(1L, DB.Count(table, "L-1")));
-            Assert.Equal(new[] { "L-1", "L-2" }, Listed(form));
+            Assert.Equal(new[] { "L-1", "L-2" }, UI.Listed(form));
             form.Close();
         }
 

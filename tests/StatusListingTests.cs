@@ -12,12 +12,6 @@ namespace SolvoRio.Tests
     /// <summary>Jobs 9 and 10: the status listing and the transfer list of confirmed bookings.</summary>
     public class StatusListingTests
     {
-        static string[] Listed(Form form)
-        {
-            var grid = UI.Get<GridControl>(form, "gridControlListing");
-            return Enumerable.Range(0, UI.Rows(grid)).Select(r => UI.Shown(grid, r, "Booking No")).ToArray();
-        }
-
         static BookingConfirm_RecListing StatusListing(string mode)
         {
             DB.Seed();
@@ -41,17 +35,17 @@ namespace SolvoRio.Tests
         public void Status_listing_lists_the_chosen_status_and_its_action_confirms()
         {
             var form = StatusListing("confirm");
-            Assert.Equal(new[] { "S-OK" }, Listed(form));
+            Assert.Equal(new[] { "S-OK" }, UI.Listed(form));
             ShowStatus(form, 2);
-            Assert.Equal(new[] { "S-OFF" }, Listed(form));
+            Assert.Equal(new[] { "S-OFF" }, UI.Listed(form));
             ShowStatus(form, 1);
-            Assert.Equal(new[] { "S-NEW" }, Listed(form));
+            Assert.Equal(new[] { "S-NEW" }, UI.Listed(form));
 
             UI.ClickRow(form, 0);
             UI.Answer(() => UI.Press(form, "Process"), dialog => UI.Press(dialog, "Confirm"));
             Assert.Equal("CONFIRM", DB.Scalar(DB.Booking, "select booking_status from booking_header where booking_no = 'S-NEW'"));
             ShowStatus(form, 0);
-            Assert.Equal(new[] { "S-NEW", "S-OK" }, Listed(form));
+            Assert.Equal(new[] { "S-NEW", "S-OK" }, UI.Listed(form));
             form.Close();
         }
 
@@ -70,7 +64,7 @@ namespace SolvoRio.Tests
             UI.ClickRow(form, 0);
             UI.Answer(() => UI.Press(form, "Process"), DialogResult.Yes);
             Assert.All(DB.BookingTables, table => Assert.Equal(0L, DB.Count(table, "S-OK")));
-            Assert.Empty(Listed(form));
+            Assert.Empty(UI.Listed(form));
             form.Close();
         }
 
@@ -84,13 +78,13 @@ namespace SolvoRio.Tests
             bool ok = false;
             var form = UI.Open(new CE_Transfer(ref ok));
             Assert.True(ok);
-            Assert.Equal(new[] { "T-OK" }, Listed(form));
+            Assert.Equal(new[] { "T-OK" }, UI.Listed(form));
             Assert.Equal("GLOBAL IMPORTS", UI.Shown(UI.Get<GridControl>(form, "gridControlListing"), 0, "Name"));
             Assert.Equal("VOY1", UI.Shown(UI.Get<GridControl>(form, "gridControlListing"), 0, "Voy. No"));
 
             DB.Exec(DB.Booking, "update booking_header set booking_status = 'CONFIRM' where booking_no = 'T-NEW'");
             UI.Raise(form, "btnReload_Click");
-            Assert.Equal(new[] { "T-NEW", "T-OK" }, Listed(form));
+            Assert.Equal(new[] { "T-NEW", "T-OK" }, UI.Listed(form));
             UI.Raise(form, "ExitButton_Click");
             Assert.True(form.IsDisposed);
         }

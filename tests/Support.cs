@@ -37,6 +37,13 @@ namespace SolvoRio.Tests
 
         public static int Rows(GridControl grid) => grid.Controls.OfType<DataGridView>().Single().Rows.Count;
 
+        /// <summary>The booking numbers a listing form shows, top to bottom.</summary>
+        public static string[] Listed(Form form)
+        {
+            var grid = Get<GridControl>(form, "gridControlListing");
+            return Enumerable.Range(0, Rows(grid)).Select(r => Shown(grid, r, "Booking No")).ToArray();
+        }
+
         /// <summary>Clicks a grid row as a user would: the row gets the focus, then the grid's click.</summary>
         public static void ClickRow(Form form, int row)
         {
