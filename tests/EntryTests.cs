@@ -37,6 +37,13 @@ namespace SolvoRio.Tests
             Assert.Equal(0L, DB.Count("Booking_Header", ""));
 
             FillHeader(form, "E-HDR");
+            Field<DateEdit>(form, "TxtShipmentDate").EditValue = null;
+            Field<SimpleButton>(form, "btnSaveHeader").Focus();
+            UI.Raise(form, "btnSaveHeader_Click");
+            Assert.Contains(Field<DateEdit>(form, "TxtShipmentDate"), Field<DXValidationProvider>(form, "dxValidationProvider1").GetInvalidControls());
+            Assert.Equal(0L, DB.Count("Booking_Header", "E-HDR"));
+
+            FillHeader(form, "E-HDR");
             UI.Raise(form, "btnSaveHeader_Click");
             Assert.Equal("ACTIVE", DB.Scalar(DB.Booking, "select booking_status from booking_header where booking_no = 'E-HDR'"));
             Assert.Equal("2", DB.Scalar(DB.Booking, "select trx_type from booking_header where booking_no = 'E-HDR'"));
@@ -51,22 +58,32 @@ namespace SolvoRio.Tests
         }
 
         [Fact]
-        public void Details_save_stores_customer_shipment_and_container_then_asks_to_quit()
+        public void Details_save_checks_then_stores_customer_shipment_container_header_and_cargo_then_asks_to_quit()
         {
             var form = NewEntry();
             FillHeader(form, "E-DTL");
             UI.Raise(form, "btnSaveHeader_Click");
-            Field<TextEdit>(form, "TxtName").Text = "NEW CUSTOMER";
-            Field<TextEdit>(form, "TxtVoyageNo").Text = "VOY7";
+            Field<LookUpEdit>(form, "TxtCommodity_Lookup").EditValue = "RUB";
+            Field<TextEdit>(form, "TxtGrsWeight").Text = "1250.50";
+            Field<LookUpEdit>(form, "TxtSCN_Lookup").EditValue = "SCN1";
+            Field<DateEdit>(form, "TxtClosingDate").EditValue = new DateTime(2026, 12, 19);
+            Field<TimeEdit>(form, "TxtClosingTime").Text = "12:00";
             Field<TextEdit>(form, "TxtCTQty1").Text = "2";
 
+            Assert.Empty(UI.Answer(() => UI.Raise(form, "btnSaveTop_Click")));
+            Assert.Contains(Field<TextEdit>(form, "TxtName"), Field<DXValidationProvider>(form, "dxValidationProvider1").GetInvalidControls());
+            Assert.Equal(0L, DB.Count("Booking_BizPartner", "E-DTL"));
+
+            Field<TextEdit>(form, "TxtName").Text = "NEW CUSTOMER";
             var texts = UI.Answer(() => UI.Raise(form, "btnSaveTop_Click"), DialogResult.No);
 
             Assert.Equal(new[] { "E-DTL record saved. Want to quit?" }, texts);
             Assert.False(form.IsDisposed);
             Assert.Equal("NEW CUSTOMER", DB.Scalar(DB.Booking, "select name from booking_bizpartner where booking_no = 'E-DTL' and type = 'C'"));
-            Assert.Equal("VOY7", DB.Scalar(DB.Booking, "select trpt_typeno from booking_shipment where booking_no = 'E-DTL'"));
+            Assert.Equal("VOY9", DB.Scalar(DB.Booking, "select trpt_typeno from booking_shipment where booking_no = 'E-DTL'"));
             Assert.Equal(2m, DB.Scalar(DB.Booking, "select ct_qty1 from booking_container where booking_no = 'E-DTL'"));
+            Assert.Equal("RUB|GRADE ONE|1250.50|FCL", DB.Scalar(DB.Booking, "select commodity || '|' || good_description2 || '|' || grs_weight || '|' || fcl_lcl from booking_header where booking_no = 'E-DTL'"));
+            Assert.Equal("RUB|SHEET RUBBER|F", DB.Scalar(DB.Booking, "select commodity || '|' || good_description1 || '|' || cargo_class from booking_cargo where booking_no = 'E-DTL'"));
 
             UI.Answer(() => UI.Raise(form, "btnSaveTop_Click"), DialogResult.Yes);
             Assert.True(form.IsDisposed);

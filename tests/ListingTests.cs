@@ -114,11 +114,13 @@ namespace SolvoRio.Tests
             Assert.Equal("SHEET RUBBER", UI.Get<TextEdit>(entry, "TxtCargoDesc1").Text);
 
             UI.Get<TextEdit>(entry, "TxtName").Text = "ACME HOLDINGS";
+            UI.Get<TextEdit>(entry, "TxtCargoDesc2").Text = "BALES";
             UI.Answer(() => UI.Raise(entry, "btnSaveTop_Click"), DialogResult.Yes);
             Assert.True(entry.IsDisposed);
             Assert.Equal("ACME HOLDINGS", DB.Scalar(DB.Booking, "select name from booking_bizpartner where booking_no = 'L-1'"));
             Assert.Equal(1L, DB.Count("Booking_BizPartner", "L-1"));
             Assert.Equal("SCN1", DB.Scalar(DB.Booking, "select scn_no from booking_shipment where booking_no = 'L-1'"));
+            Assert.Equal("BALES", DB.Scalar(DB.Booking, "select good_description2 from booking_header where booking_no = 'L-1'"));
         }
 
         [Fact]

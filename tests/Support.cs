@@ -142,7 +142,7 @@ namespace SolvoRio.Tests
             Exec(Booking, "insert into booking_header (branchid, booking_no, open_date, trpt_mode, trx_type, shipment_date, sa_bookingrefno, customer_refno, customer_type, commodity, good_description1, booking_status)" +
                           " values ('PKG', @p0, @p1, '1', '2', @p1, 'SA-' || @p0, 'REF-' || @p0, 'N', 'RUB', 'SHEET RUBBER', @p2)", no, shipment, status);
             Exec(Booking, "insert into booking_bizpartner (branchid, booking_no, type, name) values ('PKG', @p0, 'C', @p1)", no, name);
-            Exec(Booking, "insert into booking_shipment (branchid, booking_no, scn_no, trpt_typeid, trpt_typeno, etd_date, cot_date, cot_time) values ('PKG', @p0, 'SCN1', 'V1', 'VOY1', @p1, @p1, @p2)", no, cot, cotTime);
+            Exec(Booking, "insert into booking_shipment (branchid, booking_no, scn_no, trpt_typeid, trpt_typeno, etd_date, etd_time, cot_date, cot_time) values ('PKG', @p0, 'SCN1', 'V1', 'VOY1', @p1, '18:00', @p1, @p2)", no, cot, cotTime);
             Exec(Booking, "insert into booking_container (branchid, booking_no, ct_qty1, ct_size1) values ('PKG', @p0, 1, '20')", no);
             Exec(Booking, "insert into booking_cargo (branchid, booking_no, commodity) values ('PKG', @p0, 'RUB')", no);
         }

@@ -693,6 +693,12 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			
 		private void TxtCommodity_Leave(object sender, EventArgs e)
 		{
+			lCheck_Return = RA_InputFields.StringText_Mandatory(ref dxValidationProvider1, TxtCommodity);
+
+			if(lCheck_Return==false)
+			{
+				TxtCommodity.Focus();
+			}
 		}
 
 		private void TxtShipmentMode_Leave(object sender, EventArgs e)
@@ -763,11 +769,9 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		
 		private void TxtShipmentDate_Leave(object sender, EventArgs e)
 		{
-		    Boolean bOK = false;
+		    lCheck_Return = RA_InputFields.Date_Mandatory(ref dxValidationProvider1, TxtShipmentDate);
 			
-		    bOK = RA_InputFields.Date_Mandatory(ref dxValidationProvider1, TxtShipmentDate);
-			
-		    if(bOK==false)
+		    if(lCheck_Return==false)
 		    {
 		    	TxtShipmentDate.Focus();
 		    }

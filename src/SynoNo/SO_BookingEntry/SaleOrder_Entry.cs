@@ -425,8 +425,8 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         #region Grid Panel Control
 
         /// <summary>
-        /// Saves only the header. The rest of the booking is saved by btnSaveTop_Click, which
-        /// reuses the MyKey built here.
+        /// Adds the header row. btnSaveTop_Click saves the rest of the booking and updates this row,
+        /// reusing the MyKey built here.
         /// </summary>
         private void btnSaveHeader_Click(object sender, EventArgs e)
         {
@@ -473,11 +473,16 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         }
 
         /// <summary>
-        /// Saves the customer, shipment and container parts in sequence with one shared MyKey. Each
-        /// Set_TableKey adapts the key for its own table before that table's save.
+        /// Checks the mandatory fields, then saves the customer, shipment, container, header and
+        /// cargo parts in sequence with one shared MyKey. Each Set_TableKey adapts the key for its
+        /// own table before that table's save.
         /// </summary>
         private void btnSaveTop_Click(object sender, EventArgs e)
         {
+            // Nothing is written when a mandatory field fails the check.
+            if (!Check_Mandatory(sender, e))
+            { return; }
+
             UpdateFieldName_Customer();
 
             // MyKey is reassigned on every step, so each later Set_TableKey receives the key
@@ -496,6 +501,16 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             MyKey = MyCT_Class.Set_TableKey(MyKey);
             MyCT_Class.SaveRecord_DBAdapter(MyKey,
                 ref this.Trx_DBLayer, MyCT_Info);
+
+            UpdateFieldName_Header();
+            MyKey = MyHeader_Class.Set_TableKey(MyKey);
+            MyHeader_Class.SaveRecord_DBAdapter(MyKey,
+                ref this.Trx_DBLayer, MyHeader_Info);
+
+            UpdateFieldName_CargoInfo();
+            MyKey = MyCargo_Class.Set_TableKey(MyKey);
+            MyCargo_Class.SaveRecord_DBAdapter(MyKey,
+                ref this.Trx_DBLayer, MyCargo_Info);
 
             DialogResult Result;
             // The message names the booking number from the last header update, not a value read
