@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>An editor: a user control around one inner control, holding an EditValue.</summary>
-    public class BaseEdit : UserControl
+    public abstract class BaseEdit : UserControl
     {
         protected Control inner;
         protected object value;
@@ -29,13 +29,13 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
         }
 
-        internal virtual RepositoryItem CreateProperties() => new RepositoryItem();
+        internal abstract RepositoryItem CreateProperties();
         internal virtual Control CreateInner() => new Panel();
-        internal virtual void PropertiesChanged() { }
+        internal abstract void PropertiesChanged();
         protected virtual void OnInnerLeave() { }
-        protected virtual void ShowValue() { }
+        protected abstract void ShowValue();
         protected virtual object Normalize(object v) => v;
-        protected virtual string GetText() => Convert.ToString(value);
+        protected abstract string GetText();
 
         public RepositoryItem Properties => props;
         public bool EnterMoveNextControl { get; set; }
@@ -150,7 +150,6 @@ namespace DevExpress.XtraEditors
         internal override string[] ParseFormats => new[] { "d/M/yyyy", "d/M/yyyy H:mm:ss", "yyyy-MM-dd", "d-M-yyyy", "d.M.yyyy" };
         internal override RepositoryItem CreateProperties() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
-        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
     }
 
     public class TimeEdit : TextEdit
@@ -222,14 +221,7 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get => IndexOf(EditValue);
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
-        }
-
-        public object SelectedItem
-        {
-            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : null; }
-            set => EditValue = value;
         }
     }
 
@@ -292,18 +284,6 @@ namespace DevExpress.XtraEditors
         {
             var r = Properties.FindRow(value);
             return r == null ? Properties.NullText : Properties.DisplayOf(r);
-        }
-
-        public override string Text
-        {
-            get => base.Text;
-            set
-            {
-                if (inner == null) { base.Text = value; return; }
-                foreach (var r in Properties.Rows())
-                    if (Properties.DisplayOf(r) == value) { EditValue = Properties.ValueOf(r); return; }
-                EditValue = value;
-            }
         }
 
         public object GetSelectedDataRow() => Properties.FindRow(EditValue);

@@ -21,13 +21,10 @@ namespace DevExpress.XtraGrid
     public class GridSummaryItem
     {
         public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType type) { SummaryType = type; }
     }
 
@@ -290,7 +287,7 @@ namespace DevExpress.XtraGrid
             foreach (var c in v.ShownColumns())
             {
                 string text = string.Join(" ", c.Summary.Where(s => s.SummaryType == SummaryItemType.Count)
-                    .Select(s => string.Format(s.DisplayFormat ?? "{0}", Data?.Count ?? 0)));
+                    .Select(s => Convert.ToString(Data?.Count ?? 0)));
                 var r = ColumnRect(c);
                 if (text == "" || r.Width == 0) continue;
                 TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.X + 2, 1, r.Width - 4, footer.Height - 2), ForeColor,
@@ -407,7 +404,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
@@ -488,7 +484,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int MinWidth { get; set; }
         public int Width { get; set; }
         public int VisibleIndex { get; set; }
-        public bool Visible { get; set; } = true;
         public GridBandColumnCollection Columns { get; }
     }
 
@@ -521,7 +516,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public BandedGridView() { Bands = new GridBandCollection(this); }
         public GridBandCollection Bands { get; }
-        internal IEnumerable<GridBand> ShownBands() => Bands.Where(b => b.Visible && b.VisibleIndex >= 0).OrderBy(b => b.VisibleIndex);
+        internal IEnumerable<GridBand> ShownBands() => Bands.Where(b => b.VisibleIndex >= 0).OrderBy(b => b.VisibleIndex);
         internal override IEnumerable<GridColumn> ShownColumns() => ShownBands().SelectMany(b => b.Columns.Where(c => c.Visible));
     }
 }

@@ -7,7 +7,6 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : DevExpress.XtraEditors.XtraForm
     {
         public virtual void SetDescription(string text) { }
-        public virtual void SetCaption(string text) { }
     }
 }
 

@@ -17,7 +17,6 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
     }
@@ -25,15 +24,12 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
     }
 
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 }
@@ -77,8 +73,6 @@ namespace DevExpress.XtraEditors.Controls
         internal Action Changed;
         public void AddRange(T[] items) { foreach (var i in items) Items.Add(i); Changed?.Invoke(); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed?.Invoke(); }
-        protected override void SetItem(int index, T item) { base.SetItem(index, item); Changed?.Invoke(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
@@ -86,7 +80,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }

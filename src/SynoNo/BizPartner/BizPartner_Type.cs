@@ -5,8 +5,6 @@ namespace SolvoRio.SynoNo.BizPartner
     /// </summary>
     public enum BizPartner_Type
     {
-        Shipper,
-        Consignee,
         Agent
     }
 }
