@@ -13,7 +13,10 @@ db() {
   if ! pg_isready -q -h localhost -p 5432; then
     version=$(ls /usr/lib/postgresql | sort -V | tail -1)
     pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
-    pg_ctlcluster "$version" main start
+    for i in $(seq 5); do  # a stopped server may leave its lock, or still be ending
+      pgrep -x postgres >/dev/null || rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+      pg_ctlcluster "$version" main start && break; sleep 2
+    done
     for i in $(seq 30); do pg_isready -q -h localhost -p 5432 && break; sleep 1; done
   fi
   as_postgres psql -qtAc "select 1 from pg_roles where rolname = 'synono'" | grep -q 1 ||
