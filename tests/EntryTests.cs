@@ -113,6 +113,11 @@ namespace SolvoRio.Tests
 
             Field<LookUpEdit>(form, "TxtWTUnit_Lookup").EditValue = "TNE";
             Assert.Equal("TNE", Field<TextEdit>(form, "TxtGrsWT_Unit").Text);
+            Field<LookUpEdit>(form, "TxtWTUnit_Lookup").EditValue = null;
+            Assert.Equal("KGM", Field<TextEdit>(form, "TxtGrsWT_Unit").Text);
+            Field<TextEdit>(form, "TxtGrsWT_Unit").Text = "";
+            Field<LookUpEdit>(form, "TxtWTUnit_Lookup").EditValue = "TNE";
+            Assert.Equal("TNE", Field<TextEdit>(form, "TxtGrsWT_Unit").Text);
             form.Close();
         }
 

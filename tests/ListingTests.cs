@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using SolvoRio.Library_Resources;
 using SolvoRio.SynoNo.SO_BookingEntry;
 using Xunit;
 
@@ -37,7 +38,10 @@ namespace SolvoRio.Tests
         public void Listing_shows_open_bookings_sorted_with_their_texts_preview_and_refresh()
         {
             ThreeActiveAndOneConfirmed();
+            GlobalParameter.BranchID = "KUL";
             var form = Listing("EDIT");
+            Assert.Equal("KUL", GlobalParameter.BranchID);
+            GlobalParameter.BranchID = "PKG";
             Assert.Equal(new[] { "L-1", "L-3", "L-2" }, UI.Listed(form));
             Assert.Equal("ACME TRADING", UI.Shown(Grid(form), 0, "Name"));
             Assert.Equal("1 - By Sea", UI.Shown(Grid(form), 0, "Trpt. Mode"));
@@ -112,6 +116,7 @@ namespace SolvoRio.Tests
             Assert.Equal("ACME TRADING", UI.Get<TextEdit>(entry, "TxtName").Text);
             Assert.Equal("SCN1", UI.Get<TextEdit>(entry, "TxtSCN").Text);
             Assert.Equal("SHEET RUBBER", UI.Get<TextEdit>(entry, "TxtCargoDesc1").Text);
+            Assert.False(UI.Get<TextEdit>(entry, "TxtVoyageNo").Properties.ReadOnly);
 
             UI.Get<TextEdit>(entry, "TxtName").Text = "ACME HOLDINGS";
             UI.Get<TextEdit>(entry, "TxtCargoDesc2").Text = "BALES";

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using SolvoRio.IXNEDEX_Order.BookingModule;
+using SolvoRio.Library_Resources;
 using SolvoRio.SynoNo.SO_BookingEntry;
 using Xunit;
 
@@ -34,7 +35,11 @@ namespace SolvoRio.Tests
         [Fact]
         public void Status_listing_lists_the_chosen_status_and_its_action_confirms()
         {
+            DB.Seed();
+            GlobalParameter.BranchID = "KUL";
             var form = StatusListing("confirm");
+            Assert.Equal("KUL", GlobalParameter.BranchID);
+            GlobalParameter.BranchID = "PKG";
             Assert.Equal(new[] { "S-OK" }, UI.Listed(form));
             ShowStatus(form, 2);
             Assert.Equal(new[] { "S-OFF" }, UI.Listed(form));

@@ -155,6 +155,8 @@ namespace SolvoRio.Tests
 
         static DB()
         {
+            // The start sets the logged-in branch from App.config; the tests start the same way.
+            SolvoRio.Library_Resources.GlobalParameter.BranchID = ConfigurationManager.AppSettings["BranchID"];
             Exec(Table, "delete from scn_schedule; delete from vessel; delete from local_trader; delete from commodity; delete from uom");
             Exec(Table, "insert into vessel values ('V1', 'MV OCEAN STAR'), ('V2', 'MV SEA PEARL')");
             Exec(Table, "insert into local_trader values ('TR1', 'ACME TRADING', '1 HARBOUR ROAD', 'PORT KLANG', 'SELANGOR', 'MR TAN', '603-1234567', '603-7654321')");

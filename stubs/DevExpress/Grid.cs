@@ -455,11 +455,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { if (GridControl != null) GridControl.FocusedRow = value; }
         }
 
-        public DataRow GetFocusedDataRow()
-        {
-            int h = FocusedRowHandle;
-            return h >= 0 ? GridControl.Data[h].Row : null;
-        }
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        /// <summary>The data row shown at that row handle; null for a bad row.</summary>
+        public DataRow GetDataRow(int rowHandle) =>
+            GridControl == null || rowHandle < 0 || rowHandle >= GridControl.Data.Count ? null : GridControl.Data[rowHandle].Row;
 
         /// <summary>The cell's value (DBNull.Value when empty); null for a bad row or an unknown field.</summary>
         public object GetRowCellValue(int rowHandle, string fieldName)

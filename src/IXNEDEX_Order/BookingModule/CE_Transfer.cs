@@ -131,6 +131,11 @@ namespace SolvoRio.IXNEDEX_Order.BookingModule
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Trx_DBSession.Connection?.Dispose();
+                Table_DBSession.Connection?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -81,8 +81,8 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
         private void ActionButton_Click(object sender, EventArgs e)
         {
-            // Only Edit and Delete open the wait form here. Confirm_Booking opens and closes its
-            // own, so it can close it before its dialog appears.
+            // Only Edit opens the wait form here. Confirm_Booking and Delete_BookingRecord open and
+            // close their own, so no message or dialog of theirs appears under it.
             switch (EntryMode)
             {
                 case "CONFIRM":
@@ -94,12 +94,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                     SplashScreenManager.CloseForm(false);
                     break;
                 case "DELETE":
-                    // DeleteRecord_AllTables writes progress text through
-                    // SplashScreenManager.Default, so the wait form must already be open when
-                    // Delete_BookingRecord runs.
-                    SplashScreenManager.ShowForm(this, typeof(TableForm.WaitForm1), true, true, false);
                     Delete_BookingRecord();
-                    SplashScreenManager.CloseForm(false);
                     break;
             }    
             
@@ -136,8 +131,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
             TableForm.TableForm_LookupTable.VesselID(ref Table_DBLayer, TxtGrid_VslID, LookupChoice.All);
 
-            // The branch is set before the first load.
-            GlobalParameter.BranchID = "PKG";
             Load_BookingTables();
         }
 
@@ -218,6 +211,10 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                         System.Windows.Forms.MessageBoxIcon.Asterisk))
             { return; }
 
+            // DeleteRecord_AllTables writes progress text through SplashScreenManager.Default,
+            // so the wait form opens here, after the confirmation.
+            SplashScreenManager.ShowForm(this, typeof(TableForm.WaitForm1), true, true, false);
+
             if (dataRow.Length > 0)
             {
                 foreach (DataRow row in dataRow)
@@ -238,6 +235,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
                 MyHeader_Class.DeleteRecord_DBAdapter(ref Trx_DBLayer);
             }
+            SplashScreenManager.CloseForm(false);
 
         }
 
@@ -412,6 +410,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                 // dialog.
                 SplashScreenManager.CloseForm(false);
                 formConfirm.ShowDialog();
+                formConfirm.Dispose();
                                 
             }
             else
@@ -519,7 +518,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         {
             if (e.RowHandle < 0) return;
 
-            DataRow dr = Trx_DBLayer.DBDataset.Tables[Table_Header].Rows[e.RowHandle];
+            DataRow dr = bandedGridView1.GetDataRow(e.RowHandle);
             string ETA = dr["COT_Date"].ToString().ToUpper().Trim();
 
 

@@ -194,9 +194,9 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
     private void TxtWTUnit_Lookup_EditValueChanged(object sender, EventArgs e)
     {
-      // The current unit is read before the lookup is used; if the unit box is empty it becomes
-      // "KGM", otherwise the lookup's CODE column replaces it.
-      string value = RA_InputEditor.Get_StringValue(TxtGrsWT_Unit).Trim();
+      // When the lookup holds no unit the unit box becomes "KGM", otherwise the lookup's CODE
+      // column replaces it.
+      string value = RA_InputEditor.Get_StringValue(TxtWTUnit_Lookup).Trim();
 
       if (string.IsNullOrEmpty(value))
       {
@@ -204,8 +204,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
       }
       else
       {
-        // GetColumnValue can return null when no lookup row is selected, and ToString would then
-        // throw.
         value = TxtWTUnit_Lookup.GetColumnValue("CODE").ToString().Trim();
         RA_DisplayFields.InputValue(TxtGrsWT_Unit, value);
       }

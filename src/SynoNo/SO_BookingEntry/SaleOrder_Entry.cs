@@ -559,7 +559,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         {
             Editable lEdit = Editable.No;
 
-            if (lAllowEdit)
+            if (!lAllowEdit)
             { lEdit = Editable.No; }
             else
             { lEdit = Editable.Yes; }
@@ -616,7 +616,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         {
             Editable lEdit = Editable.No;
 
-            if (lAllowEdit)
+            if (!lAllowEdit)
             { lEdit = Editable.No; }
             else
             { lEdit = Editable.Yes; }

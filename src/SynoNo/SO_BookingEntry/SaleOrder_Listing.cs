@@ -93,9 +93,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             switch (EntryMode)
             {
                 case "DELETE" :
-                    SplashScreenManager.ShowForm(this, typeof(TableForm.WaitForm1), true, true, false);
                     Delete_BookingRecord();
-                    SplashScreenManager.CloseForm(false);
                     break;
                 case "EDIT":
                     SplashScreenManager.ShowForm(this, typeof(TableForm.WaitForm1), true, true, false);
@@ -133,7 +131,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             // Fills the vessel lookup editor so the Trpt_TypeID column shows vessel names instead
             // of IDs.
             TableForm_LookupTable.VesselID(ref Table_DBLayer, TxtGrid_VslID, LookupChoice.Bookings);
-            GlobalParameter.BranchID = "PKG";
             Load_BookingTables();
         }
 
@@ -216,6 +213,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             else
             {
                 if (DialogResult.No == MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)) return;
+                SplashScreenManager.ShowForm(this, typeof(TableForm.WaitForm1), true, true, false);
 
                 if (foundRows.Length > 0)
                 {
@@ -242,6 +240,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
 
                 }
+                SplashScreenManager.CloseForm(false);
 
             }
         }
@@ -253,9 +252,9 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         private bool DeleteRecord_AllTables(Appl_TableKey _Key)
         {
             bool lTrue = false;
-            // These description updates need the wait form that ActionButton_Click shows before
-            // calling Delete_BookingRecord. Calling this method from anywhere else, with no wait
-            // form open, would break that.
+            // These description updates need the wait form that Delete_BookingRecord shows once the
+            // delete is confirmed. Calling this method from anywhere else, with no wait form open,
+            // would break that.
             SplashScreenManager.Default.SetWaitFormDescription("Start Delete...");
             // The order is shipment, partner, container, cargo, and header last, so dependants go
             // before the booking header.
@@ -425,6 +424,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                 // the dialog.
                 SplashScreenManager.CloseForm(false);
                 frm.ShowDialog();
+                frm.Dispose();
              }
             else
                 MessageBox.Show("Select one record", "");
@@ -521,7 +521,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             if (e.RowHandle < 0)
                 return;
             
-            DataRow dr = Trx_DBLayer.DBDataset.Tables[Table_Header].Rows[e.RowHandle ];
+            DataRow dr = bandedGridView1.GetDataRow(e.RowHandle);
             string Cot_date = dr["COT_Date"].ToString().ToUpper().Trim();
 
             if (e.Column.FieldName == "COT_Date")
