@@ -23,8 +23,7 @@ namespace SolvoRio.Library_Resources
     public enum ClosePrevouisForm
     {
         No,
-        Yes,
-        YES = Yes
+        Yes
     }
 
     public static class GlobalParameter

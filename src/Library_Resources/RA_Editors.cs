@@ -7,16 +7,12 @@ using DevExpress.XtraEditors.DXErrorProvider;
 namespace SolvoRio.Library_Resources
 {
     /// <summary>
-    /// Whether an editor takes input; the aliases are the other names the forms use.
+    /// Whether an editor takes input.
     /// </summary>
     public enum Editable
     {
         Yes,
-        No,
-        Allow = Yes,
-        DisAllow = No,
-        Editable = Yes,
-        ReadOnly = No
+        No
     }
 
     public enum Number_Style

@@ -438,7 +438,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                 SaleOrder_Entry formEditJob = new SaleOrder_Entry(ApplKey, ref bTrue);
                 
                 System.Windows.Forms.Form form = formEditJob ;
-                RA_OpenWinForm.OpenSecondForm(ref form, "Edit Job - " + _JobNo, this, ClosePrevouisForm.YES);
+                RA_OpenWinForm.OpenSecondForm(ref form, "Edit Job - " + _JobNo, this, ClosePrevouisForm.Yes);
 
 
                 // The ticks are cleared after the editor opens, so a later action does not reuse

@@ -72,7 +72,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
             TextEdit field = new TextEdit();
             field.Bounds = new Rectangle(110, NextTop, 218, 20);
-            RA_DisplayFields.InputValue(field, value, Editable.ReadOnly);
+            RA_DisplayFields.InputValue(field, value, Editable.No);
             Controls.Add(field);
 
             NextTop += 30;

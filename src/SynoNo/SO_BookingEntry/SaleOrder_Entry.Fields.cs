@@ -28,7 +28,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		{
 			Editable mAllowEdit;
 
-			mAllowEdit = (lAllowEdit==true ? Editable.Allow : Editable.DisAllow); 
+			mAllowEdit = (lAllowEdit==true ? Editable.Yes : Editable.No); 
 
 			RA_DisplayFields.InputValue(TxtCTQty1,         MyCT_Info.CT_Qty1,       mAllowEdit);
 			RA_DisplayFields.InputValue(TxtCTSize1,        MyCT_Info.CT_Size1,      mAllowEdit);
@@ -69,7 +69,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		{
 			Editable     mAllowEdit;
 
-			mAllowEdit = (lAllowEdit==true ? Editable.Allow : Editable.DisAllow);
+			mAllowEdit = (lAllowEdit==true ? Editable.Yes : Editable.No);
 
 			RA_DisplayFields.InputValue(TxtName,            MyBP_Info.Name,         mAllowEdit);
 			RA_DisplayFields.InputValue(TxtAddress1,        MyBP_Info.Address1,     mAllowEdit);
@@ -104,10 +104,10 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			String       mStr1;
 			Editable     mAllowEdit;
 
-			mAllowEdit = (lAllowEdit==true ? Editable.Allow : Editable.DisAllow);
+			mAllowEdit = (lAllowEdit==true ? Editable.Yes : Editable.No);
 
 			// The booking number is always read-only, whatever lAllowEdit says.
-			RA_DisplayFields.InputValue(TxtBookingNo,       MyHeader_Info.Sale_BookingNo,  Editable.DisAllow);
+			RA_DisplayFields.InputValue(TxtBookingNo,       MyHeader_Info.Sale_BookingNo,  Editable.No);
 			RA_DisplayFields.InputValue(TxtOpenDate,        MyHeader_Info.Open_Date,       mAllowEdit);
 
 			mStr1  = IXNEDEX_GetArrayValue.Trpt_Mode(MyHeader_Info.Trpt_Mode);
@@ -178,7 +178,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 				mStr2   = mStr1.Remove(0,iDiff);
 			}
 			
-			RA_DisplayFields.InputValue(TxtSMKBookingRefNo, mStr2, Editable.DisAllow);
+			RA_DisplayFields.InputValue(TxtSMKBookingRefNo, mStr2, Editable.No);
 	
 		}
 		#endregion Do Data Control
@@ -667,7 +667,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
 			if (String.IsNullOrEmpty(mStr1)==true)
 			{
-				RA_DisplayFields.InputValue(TxtPortID, mStr1, Editable.Allow);
+				RA_DisplayFields.InputValue(TxtPortID, mStr1, Editable.Yes);
 			}
 		}
 

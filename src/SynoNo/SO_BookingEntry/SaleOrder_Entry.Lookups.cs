@@ -116,9 +116,9 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
     private void Display_CustomerInfo(bool lTrue)
     {
-      Editable xEditable = Editable.ReadOnly;
+      Editable xEditable = Editable.No;
 
-      xEditable = lTrue ? Editable.Editable : Editable.ReadOnly;
+      xEditable = lTrue ? Editable.Yes : Editable.No;
 
       RA_DisplayFields.InputValue(TxtName, MyTrader_Info.Name, xEditable);
       RA_DisplayFields.InputValue(TxtAddress1, MyTrader_Info.Address1);
