@@ -136,7 +136,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
         private bool Load_BookingTables()
         {
-            string _SelectString; ;
+            string _SelectString;
             string condition;
 
             // The header is left-joined to the partner rows of type 'C' and to the shipment rows
@@ -402,7 +402,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                 // row goes to the dialog through ApplKey.DataRow.
                 ApplKey.TableKey1 = dataRow[0]["Name"].ToString().Trim();               
 
-                string _JobNo = ApplKey.Job_No;
                 ApplKey.DataRow = dataRow[0];
 
                 Confirm_Dialog formConfirm = new Confirm_Dialog(ApplKey, ref bTrue, ref Trx_DBLayer);
@@ -461,7 +460,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         {
             RA_DBTools.ClearAll_SelectedRow(Table_RecListing, ref Trx_DBLayer.DBDataset);
 
-            int iIndex = Convert.ToInt32((object)this.bandedGridView1.FocusedRowHandle);
+            int iIndex = this.bandedGridView1.FocusedRowHandle;
             // A negative handle means a non-data row, such as the auto-filter row or a group row,
             // has focus. It has no DataRow to tick, so nothing is ticked.
             if (iIndex < 0)
@@ -493,20 +492,20 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             switch (FieldName)
             {
                 case "TRX_TYPE":
-                    e.DisplayText = IXNEDEX_GetArrayValue.Shipment_Mode((e.Value).ToString() );
+                    e.DisplayText = IXNEDEX_GetArrayValue.Shipment_Mode(e.Value.ToString() );
                     break;
 
                     
                 case "TRPT_MODE":
-                    e.DisplayText = IXNEDEX_GetArrayValue.Trpt_Mode((e.Value).ToString());
+                    e.DisplayText = IXNEDEX_GetArrayValue.Trpt_Mode(e.Value.ToString());
                     break;
 
                 case "ETD_DATE":
-                    e.DisplayText = RA_GridRowFields.FormatDate((e.Value).ToString() );
+                    e.DisplayText = RA_GridRowFields.FormatDate(e.Value.ToString() );
                     break;
                     
                 case "COT_DATE":
-                    e.DisplayText = RA_GridRowFields.FormatDate((e.Value).ToString() );                 
+                    e.DisplayText = RA_GridRowFields.FormatDate(e.Value.ToString() );                 
                     break;
                     
                }
@@ -555,13 +554,13 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             switch (TxtBKStatus.SelectedIndex)
             {
                 case 0:
-                    BK_Status = Booking_Status.Confirm.ToString().ToUpper();
+                    BK_Status = Booking_Status.Confirm;
                     break;
                 case 1:
-                    BK_Status = Booking_Status.Active.ToString().ToUpper();
+                    BK_Status = Booking_Status.Active;
                     break;
                 case 2:
-                    BK_Status = Booking_Status.Cancel.ToString().ToUpper();
+                    BK_Status = Booking_Status.Cancel;
                     break;
             }
             

@@ -163,7 +163,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			
 			mStr1 = mStr1.Trim();
 
-			mStr2 = mStr1.Trim();
+			mStr2 = mStr1;
 
 			// The cut happens only when the trimmed length is above 15, so iDiff is always at
 			// least 1 here.
@@ -196,7 +196,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		    MyHeader_Info = MyHeader_Class.Init_FieldName();
 
 		    MyHeader_Info.BranchID      = GlobalParameter.BranchID;
-		    MyHeader_Info.Sale_BookingNo = TxtBookingNo.Text.ToString().Trim();
+		    MyHeader_Info.Sale_BookingNo = TxtBookingNo.Text.Trim();
 
 		    MyHeader_Info.Open_Date     = RA_InputEditor.Get_DateValue(TxtOpenDate);
 		    MyHeader_Info.Trpt_Mode     = RA_InputEditor.Get_LookupValue(TxtTrptMode);
@@ -207,10 +207,10 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		    MyHeader_Info.SA_BookingNo  = RA_InputEditor.Get_LookupValue(TxtSABookinRefNo);
 
 		    MyHeader_Info.Customer_Type = (TxtCustomerType.SelectedIndex==0 ? "E" : "N");
-		    MyHeader_Info.Customer_Code = TxtCustomerID.Text.ToString().Trim();
+		    MyHeader_Info.Customer_Code = TxtCustomerID.Text.Trim();
 
-		    MyHeader_Info.Cargo_Desc1   = TxtCargoDesc1.Text.ToString().Trim();
-		    MyHeader_Info.Cargo_Desc2   = TxtCargoDesc2.Text.ToString().Trim();
+		    MyHeader_Info.Cargo_Desc1   = TxtCargoDesc1.Text.Trim();
+		    MyHeader_Info.Cargo_Desc2   = TxtCargoDesc2.Text.Trim();
 		    MyHeader_Info.Package_No    = RA_InputEditor.Get_NumericValue(TxtPackQty);
 		    MyHeader_Info.Package_Type  = RA_InputEditor.Get_LookupValue(TxtPackageUnit);
 		    MyHeader_Info.Grs_Weight    = RA_InputEditor.Get_NumericValue(TxtGrsWeight);
@@ -238,16 +238,16 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			MyBP_Info = MyBP_Class.Init_FieldName();
 			
 			MyBP_Info.BranchID     = GlobalParameter.BranchID;
-			MyBP_Info.Job_No       = TxtBookingNo.Text.ToString().Trim();
+			MyBP_Info.Job_No       = TxtBookingNo.Text.Trim();
 			MyBP_Info.Type         = "C";
 
-			MyBP_Info.Name         = TxtName.Text.ToString().Trim();
-			MyBP_Info.Address1     = TxtAddress1.Text.ToString().Trim();
-			MyBP_Info.Address2     = TxtAddress2.Text.ToString().Trim();
-			MyBP_Info.Address3     = TxtAddress3.Text.ToString().Trim();
-			MyBP_Info.Contact_Name = TxtPICName.Text.ToString().Trim();
-			MyBP_Info.Tel_No       = TxtTelNo.Text.ToString().Trim();
-			MyBP_Info.Fax_No       = TxtFaxNo.Text.ToString().Trim();
+			MyBP_Info.Name         = TxtName.Text.Trim();
+			MyBP_Info.Address1     = TxtAddress1.Text.Trim();
+			MyBP_Info.Address2     = TxtAddress2.Text.Trim();
+			MyBP_Info.Address3     = TxtAddress3.Text.Trim();
+			MyBP_Info.Contact_Name = TxtPICName.Text.Trim();
+			MyBP_Info.Tel_No       = TxtTelNo.Text.Trim();
+			MyBP_Info.Fax_No       = TxtFaxNo.Text.Trim();
 		}
 
 		private void UpdateFieldName_Shipment()
@@ -255,7 +255,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			MyShipment_Info = MyShipment_Class.Init_FieldName();
 
 			MyShipment_Info.BranchID     = GlobalParameter.BranchID;
-			MyShipment_Info.Job_No       = TxtBookingNo.Text.ToString().Trim();
+			MyShipment_Info.Job_No       = TxtBookingNo.Text.Trim();
 
 			MyShipment_Info.SCN_No       = RA_InputEditor.Get_StringValue(TxtSCN);
 			MyShipment_Info.Trpt_TripNo  = RA_InputEditor.Get_StringValue(TxtVoyageNo);
@@ -284,7 +284,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 			MyCT_Info = MyCT_Class.Init_FieldName();
 			
 			MyCT_Info.BranchID = GlobalParameter.BranchID;
-			MyCT_Info.Job_No   = TxtBookingNo.Text.ToString().Trim();
+			MyCT_Info.Job_No   = TxtBookingNo.Text.Trim();
 
 			MyCT_Info.CT_Size1 = RA_InputEditor.Get_LookupValue(TxtCTSize1);
 			MyCT_Info.CT_Type1 = RA_InputEditor.Get_LookupValue(TxtCTType1);
@@ -535,18 +535,14 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
 		private void TxtGrsWeight_Leave(object sender, EventArgs e)
 		{
-			Boolean bOK = false;
-
-			bOK = RA_InputFields.NumericInput_Value(ref dxValidationProvider1, TxtGrsWeight,  Number_Style.Positive, Precision_Style.P2);
+			RA_InputFields.NumericInput_Value(ref dxValidationProvider1, TxtGrsWeight,  Number_Style.Positive, Precision_Style.P2);
 		}
 
 		private void TxtPackQty_Leave(object sender, EventArgs e)
 		{
-			Boolean bOK = false;
-
 			// The package quantity must be positive and allows three decimal places, one more than
 			// weight and volume.
-			bOK = RA_InputFields.NumericInput_Value(ref dxValidationProvider1, TxtPackQty,  Number_Style.Positive, Precision_Style.P3);
+			RA_InputFields.NumericInput_Value(ref dxValidationProvider1, TxtPackQty,  Number_Style.Positive, Precision_Style.P3);
 		}
 
 		/// <summary>
@@ -663,7 +659,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		{
 			String    mStr1;
 
-			mStr1 = TxtPortID.Text.ToString().Trim();
+			mStr1 = TxtPortID.Text.Trim();
 
 			if (String.IsNullOrEmpty(mStr1)==true)
 			{

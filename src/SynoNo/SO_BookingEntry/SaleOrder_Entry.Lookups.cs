@@ -33,7 +33,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
         TxtSABookinRefNo.Focus();
       }
       else
-        Display_SMKSARefNo(TxtSABookinRefNo.Text.ToString());
+        Display_SMKSARefNo(TxtSABookinRefNo.Text);
     }
 
     private void Txt_eMail_Leave(object sender, EventArgs e)
@@ -61,7 +61,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
       // An existing customer must be chosen by ID first, so focus goes back to the ID while the
       // name is still blank.
       if (mCustomerType == "E")
-        if (TxtName.Text.ToString().Trim() == "")
+        if (TxtName.Text.Trim() == "")
         {
           TxtCustomerID.Focus();
           return;

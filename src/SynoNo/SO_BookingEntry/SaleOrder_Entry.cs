@@ -355,9 +355,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.TxtCTType1.Enabled = false;
             this.TxtCTType2.Enabled = false;
             this.TxtCTType3.Enabled = false;
-            this.TxtCTType1.Enabled = false;
-            this.TxtCTType2.Enabled = false;
-            this.TxtCTType3.Enabled = false;
         }
 
         private void Init_BaseClass()
@@ -550,7 +547,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             // The key returned by Set_TableKey is stored back into ApplKey. This mutates the key
             // passed to the second constructor.
             this.ApplKey = this.MyCT_Class.Set_TableKey(this.ApplKey);
-            MyCT_Info = (CTInfo_DBClass.Entity_FieldName)MyCT_Class.Fetch_Record(ApplKey, Trx_DBLayer.DBDataset);
+            MyCT_Info = MyCT_Class.Fetch_Record(ApplKey, Trx_DBLayer.DBDataset);
 
             UpdateInputField_Container(true);
         }
@@ -607,7 +604,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.ApplKey.Job_No = this.mJobNo;
             this.ApplKey.EntryMode = this.EntryMode;
             this.ApplKey = this.MyShipment_Class.Set_TableKey(this.ApplKey);
-            MyShipment_Info = (Shipment_DBClass.Entity_FieldName)MyShipment_Class.Fetch_Record(ApplKey, Trx_DBLayer.DBDataset);
+            MyShipment_Info = MyShipment_Class.Fetch_Record(ApplKey, Trx_DBLayer.DBDataset);
 
             UpdateInputField_Shipment(true);
         }
@@ -656,7 +653,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
             this.ApplKey = this.MyCT_Class.Set_TableKey(this.ApplKey);
 
-            MyCT_Info = (CTInfo_DBClass.Entity_FieldName)this.MyCT_Class.Fetch_Record(ApplKey, this.Trx_DBLayer.DBDataset);
+            MyCT_Info = this.MyCT_Class.Fetch_Record(ApplKey, this.Trx_DBLayer.DBDataset);
             DisplayRecord_Container(true);
         }
 

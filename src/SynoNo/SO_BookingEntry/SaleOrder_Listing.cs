@@ -417,7 +417,6 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
                 // TableKey1 carries the customer Name from the joined type 'C' partner row. It is
                 // empty when the booking has no such partner.
                 ApplKey.TableKey1 = foundRows[0]["Name"].ToString().Trim();
-                string JobNo = ApplKey.Job_No;
                 ApplKey.DataRow = foundRows[0];
                 Confirm_Dialog frm = new Confirm_Dialog(ApplKey, ref lTrue, ref Trx_DBLayer);
                 // The wait form is closed before the modal dialog opens, so it does not stay over
@@ -469,7 +468,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             // Enforces a single selection. All ticks are cleared, then only the focused row is
             // ticked. Negative handles are group or filter rows with no data row behind them.
             RA_DBTools.ClearAll_SelectedRow(Table_RecListing, ref Trx_DBLayer.DBDataset);
-            int RowHandle = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int RowHandle = bandedGridView1.FocusedRowHandle;
 
             if (RowHandle >= 0)
             {
