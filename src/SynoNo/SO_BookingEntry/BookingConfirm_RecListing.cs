@@ -482,7 +482,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             Get_gridRecord();
         }
 
-        private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        private void bandedGridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             // A negative ListSourceRowIndex has no source value, so e.Value is not read.
             if (e.ListSourceRowIndex < 0) return;
@@ -518,14 +518,14 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             if (e.RowHandle < 0) return;
 
             DataRow dr = bandedGridView1.GetDataRow(e.RowHandle);
-            string ETA = dr["COT_Date"].ToString().ToUpper().Trim();
+            string Cot_date = dr["COT_Date"].ToString().ToUpper().Trim();
 
 
             if (e.Column.FieldName == "COT_Date")
             {
                 // The closing date is compared as text with today's DateTime.ToString(), so the
                 // highlight depends on both values producing the same string form.
-                if (ETA == DateTime.Today.ToString())
+                if (Cot_date == DateTime.Today.ToString())
                 {
                     e.Appearance.BackColor = Color.White;
                     e.Appearance.BackColor2 = Color.Red;
@@ -675,7 +675,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             this.bandedGridView1.OptionsView.ShowFooter = true;
             this.bandedGridView1.OptionsView.ShowPreview = true;
             this.bandedGridView1.CalcPreviewText += new DevExpress.XtraGrid.Views.Grid.CalcPreviewTextEventHandler(this.bandedGridView1_CalcPreviewText);
-            this.bandedGridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView1_CustomColumnDisplayText);
+            this.bandedGridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.bandedGridView1_CustomColumnDisplayText);
             // 
             // gridBand1
             // 

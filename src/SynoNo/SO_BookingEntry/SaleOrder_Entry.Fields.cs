@@ -340,12 +340,12 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		/// </summary>
 		private void TxtCTQty3_Leave(Object sender, EventArgs e)
 		{
-			Int32    iLength = 0;
+			Int32    iQty = 0;
 			Boolean  bStatus = false;
 
-			iLength = RA_InputEditor.Get_IntegerValue(TxtCTQty3);
+			iQty = RA_InputEditor.Get_IntegerValue(TxtCTQty3);
 
-			bStatus = (iLength <= 0 ? false : true);
+			bStatus = (iQty <= 0 ? false : true);
 			
 			TxtCTSize3.Enabled = bStatus;
 			TxtCTType3.Enabled = bStatus;
@@ -362,12 +362,12 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		/// </summary>
 		private void TxtCTQty2_Leave(object sender, EventArgs e)
 		{
-			Int32    iLength = 0;
+			Int32    iQty = 0;
 			Boolean  bStatus = false;
 
-			iLength= RA_InputEditor.Get_IntegerValue(TxtCTQty2);
+			iQty= RA_InputEditor.Get_IntegerValue(TxtCTQty2);
 
-			bStatus = (iLength <= 0 ? false : true);
+			bStatus = (iQty <= 0 ? false : true);
 			
 			TxtCTSize2.Enabled = bStatus;
 			TxtCTType2.Enabled = bStatus;
@@ -388,12 +388,12 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 		/// </summary>
 		private void TxtCTQty1_Leave(object sender, EventArgs e)
 		{
-			Int32    iLength = 0;
+			Int32    iQty = 0;
 			Boolean  bStatus = false;
 
-			iLength = RA_InputEditor.Get_IntegerValue(TxtCTQty1);
+			iQty = RA_InputEditor.Get_IntegerValue(TxtCTQty1);
 
-			bStatus = (iLength <= 0 ? false : true);
+			bStatus = (iQty <= 0 ? false : true);
 			
 			TxtCTSize1.Enabled = bStatus;
 			TxtCTType1.Enabled = bStatus;

@@ -486,7 +486,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
             Get_gridRecord();
         }
 
-        private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        private void bandedGridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             // A negative index means no data source row, for example a footer or filter row, so
             // the text is left as it is.
