@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Jobs 1 to 3: the entry form of a new booking, as `SynoNo.exe entry` opens it.</summary>
+    /// <summary>The entry form of a new booking, as `SynoNo.exe entry` opens it.</summary>
     public class EntryTests
     {
         static SaleOrder_Entry NewEntry()

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Jobs 4 to 8: the booking listing, as `SynoNo.exe listing MODE` opens it.</summary>
+    /// <summary>The booking listing, as `SynoNo.exe listing MODE` opens it.</summary>
     public class ListingTests
     {
         static SaleOrder_Listing Listing(string mode)

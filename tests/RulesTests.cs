@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>The rules the jobs rest on: the booking DB classes, the field checks, the arrays.</summary>
+    /// <summary>The rules the forms rest on: the booking DB classes, the field checks, the arrays.</summary>
     public class RulesTests
     {
         static DBLayer_Value BookingLayer(string no)

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SolvoRio.Tests
 {
-    /// <summary>Jobs 9 and 10: the status listing and the transfer list of confirmed bookings.</summary>
+    /// <summary>The status listing and the transfer list of confirmed bookings.</summary>
     public class StatusListingTests
     {
         static BookingConfirm_RecListing StatusListing(string mode)
