@@ -434,9 +434,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
                 string _JobNo = ApplKey.Job_No;
 
-                SaleOrder_Entry formEditJob = new SaleOrder_Entry(ApplKey, ref bTrue);
-                
-                System.Windows.Forms.Form form = formEditJob ;
+                System.Windows.Forms.Form form = new SaleOrder_Entry(ApplKey, ref bTrue);
                 RA_OpenWinForm.OpenSecondForm(ref form, "Edit Job - " + _JobNo, this, ClosePrevouisForm.Yes);
 
 

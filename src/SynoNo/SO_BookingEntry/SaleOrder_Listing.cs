@@ -450,8 +450,7 @@ namespace SolvoRio.SynoNo.SO_BookingEntry
 
                 string JobNo = ApplKey.Job_No;
 
-                SaleOrder_Entry form = new SaleOrder_Entry(ApplKey, ref lTrue);
-                Form Myfrm = form;
+                Form Myfrm = new SaleOrder_Entry(ApplKey, ref lTrue);
                 // ClosePrevouisForm.Yes hands control to the entry form. Selections are then
                 // cleared so a stale tick cannot carry into the next action.
                 RA_OpenWinForm.OpenSecondForm(ref Myfrm, "Edit Job - " + JobNo, this, ClosePrevouisForm.Yes);
